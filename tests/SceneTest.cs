@@ -1,0 +1,28 @@
+using UnityEngine;
+using Xunit;
+
+// The engine stand-in keeps its scene in static state, so tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>Each test starts from an empty scene on the given level, with no key held.</summary>
+public abstract class SceneTest
+{
+    protected SceneTest()
+    {
+        foreach (var key in new[] { "a", "d", "w", "space", "left", "right" })
+            Input.Release(key);
+        Load("test");
+    }
+
+    protected static void Load(string level)
+    {
+        Application.LoadLevel(level);
+        Engine.Frame(0);
+    }
+
+    /// <summary>A GameObject as the scene would hold it, with its script.</summary>
+    protected static T Place<T>(string name, string tag = "Untagged") where T : Component, new()
+    {
+        return new GameObject(name) { tag = tag }.AddComponent<T>();
+    }
+}
