@@ -1,3 +1,4 @@
+using System;
 using UnityEngine;
 using Xunit;
 
@@ -24,5 +25,24 @@ public abstract class SceneTest
     protected static T Place<T>(string name, string tag = "Untagged") where T : Component, new()
     {
         return new GameObject(name) { tag = tag }.AddComponent<T>();
+    }
+
+    /// <summary>A button's click, as its OnClick does, loads that level at the end of the frame.</summary>
+    protected static void AssertLoads(string level, Action click)
+    {
+        Load("test");
+        click();
+        Engine.Frame(0.02f);
+        Assert.Equal(level, Application.loadedLevelName);
+    }
+
+    protected static void AssertQuits(Action click)
+    {
+        var quits = 0;
+        Action quit = () => quits++;
+        Application.quitting += quit;
+        click();
+        Application.quitting -= quit;
+        Assert.Equal(1, quits);
     }
 }
