@@ -45,4 +45,17 @@ public abstract class SceneTest
         Application.quitting -= quit;
         Assert.Equal(1, quits);
     }
+
+    /// <summary>Clicks each button number from 0 up; levels[b] is what button b loads, null where it quits.</summary>
+    protected static void AssertMenu(Action<int> click, params string[] levels)
+    {
+        for (var b = 0; b < levels.Length; b++)
+        {
+            var button = b;
+            if (levels[b] == null)
+                AssertQuits(() => click(button));
+            else
+                AssertLoads(levels[b], () => click(button));
+        }
+    }
 }
