@@ -1,6 +1,6 @@
 /*
  * Counts the car game's score up at ten points per second plus any IncreaseScore amounts, shows
- * the whole-number value, loads galipekrani when it reads exactly 300, and saves it under "Score"
+ * the whole-number value, loads galipekrani once it reads 300 or more, and saves it under "Score"
  * for Oyunubitir when disabled.
  */
 using UnityEngine;
@@ -18,7 +18,7 @@ public class HUD : MonoBehaviour {
 
 	void Update () {
         playerScore += Time.deltaTime*10;
-        if ((int)playerScore == 300 )
+        if ((int)playerScore >= 300 )
         {
             Application.LoadLevel("galipekrani");
         }

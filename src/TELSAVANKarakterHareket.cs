@@ -25,14 +25,14 @@ public class TELSAVANKarakterHareket : MonoBehaviour {
 
         if (Input.GetKey("a"))
         {
-            // Vertical velocity is kept. With Hiz 300 and a 0.02 s frame, this gives -6 units per
-            // second.
-            KarakterRigidbody.velocity = new Vector2(-Hiz * Time.deltaTime, KarakterRigidbody.velocity.y);
+            // Vertical velocity is kept. With Hiz 300 and the 0.02 s fixed step, this gives -6 units per
+            // second at any frame rate.
+            KarakterRigidbody.velocity = new Vector2(-Hiz * Time.fixedDeltaTime, KarakterRigidbody.velocity.y);
         }
         if (Input.GetKey("d"))
         {
             // If a and d are both held, d wins because its assignment comes last.
-            KarakterRigidbody.velocity = new Vector2(Hiz * Time.deltaTime, KarakterRigidbody.velocity.y);
+            KarakterRigidbody.velocity = new Vector2(Hiz * Time.fixedDeltaTime, KarakterRigidbody.velocity.y);
         }
         // hız sıfırlama
         if (!Input.GetKey("d") && !Input.GetKey("a"))
@@ -44,7 +44,7 @@ public class TELSAVANKarakterHareket : MonoBehaviour {
         {
             // Replaces only the vertical velocity, so horizontal motion from this frame is kept
             // during the jump.
-            KarakterRigidbody.velocity = new Vector2(KarakterRigidbody.velocity.x, Ziplama * Time.deltaTime);
+            KarakterRigidbody.velocity = new Vector2(KarakterRigidbody.velocity.x, Ziplama * Time.fixedDeltaTime);
         }
 
         // Presses while Sut is still true are ignored, so a kick lasts its full 0.3 seconds.

@@ -60,7 +60,7 @@ namespace UnityEngine
         public bool isKinematic;
 
         /// <summary>One fixed step of 0.02 s at mass 1.</summary>
-        public void AddForce(Vector2 force) => velocity = new Vector2(velocity.x + force.x * 0.02f, velocity.y + force.y * 0.02f);
+        public void AddForce(Vector2 force) => velocity = new Vector2(velocity.x + force.x * Time.fixedDeltaTime, velocity.y + force.y * Time.fixedDeltaTime);
 
         public bool IsTouching(Collider2D other) => gameObject.components.OfType<Collider2D>().Any(mine => Overlap(mine, other));
 

@@ -78,19 +78,19 @@ public class CarsTests : SceneTest
     }
 
     [Fact]
-    public void ScoreOfThreeHundredWinsAndReachesTheResultScreen()
+    public void ScorePastThreeHundredWinsAndReachesTheResultScreen()
     {
         var hud = Place<HUD>("HUD");
         hud.scoreText = hud.gameObject.AddComponent<Text>();
         Engine.Frame(29.5f);
         Assert.Equal("Score: 295", hud.scoreText.text);
         Assert.Equal("test", Application.loadedLevelName);
-        Engine.Frame(0.5f);
+        Engine.Frame(1f);
         Assert.Equal("galipekrani", Application.loadedLevelName);
 
         var result = Place<Oyunubitir>("Sonuc");
         result.finalScoreText = result.gameObject.AddComponent<Text>();
         Engine.Frame(0.02f);
-        Assert.Equal("Score: 300", result.finalScoreText.text);
+        Assert.Equal("Score: 305", result.finalScoreText.text);
     }
 }

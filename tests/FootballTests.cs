@@ -30,13 +30,13 @@ public class FootballTests : SceneTest
         Input.Release("d");
         Input.Press("a");
         Input.Press("w");
-        Engine.Frame(0.02f);
+        Engine.Frame(0.05f);
         Assert.Equal(-6f, body.velocity.x, 4);
         Assert.Equal(0f, body.velocity.y);
         Input.Release("a");
         grass.transform.position = new Vector3(0, -1, 0);
         Input.Press("w");
-        Engine.Frame(0.02f);
+        Engine.Frame(0.05f);
         Assert.Equal(0f, body.velocity.x);
         Assert.Equal(10f, body.velocity.y, 4);
 
