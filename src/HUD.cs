@@ -18,7 +18,7 @@ public class HUD : MonoBehaviour {
 
 	void Update () {
         playerScore += Time.deltaTime*10;
-        if ((int)playerScore >= 300 )
+        if (playerScore >= 300)
         {
             Application.LoadLevel("galipekrani");
         }

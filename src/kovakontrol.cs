@@ -23,7 +23,7 @@ public class kovakontrol : MonoBehaviour {
         // position is kept in a field and written back, so only x changes after Start.
         position.x = position.x + Input.GetAxis("Horizontal") * kovahiz * Time.deltaTime;
         // Limits the bucket to x between -5.9 and 5.9, matching the drop spawn range.
-        position.x = Mathf.Clamp(position.x, -5.9f, 5.9f);
+        position.x = Mathf.Clamp(position.x, -enfazla, enfazla);
         transform.position = position;
         
 	}

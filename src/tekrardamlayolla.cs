@@ -22,7 +22,7 @@ public class tekrardamlayolla : MonoBehaviour {
         if (sure < 0)
         {
             // Random x in -5.9 to 5.9 keeps drops within the bucket's reachable range.
-            Vector3 position = new Vector3(Random.Range(-5.9f, 5.9f), transform.position.y, transform.position.z);
+            Vector3 position = new Vector3(Random.Range(-enfazla, enfazla), transform.position.y, transform.position.z);
             Instantiate(damla, position, transform.rotation);
             sure = yollamasuresi;
         }
